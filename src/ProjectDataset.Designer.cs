@@ -591,6 +591,18 @@ namespace SGDK2 {
             this.relationCategoryTileCategoryFrame = this.Relations["CategoryTileCategoryFrame"];
         }
 
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            ProjectDataset ds = new ProjectDataset();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            xs.Add(ds.GetSchemaSerializable());
+            return type;
+        }
+
         public partial class GraphicSheetDataTable : global::System.Data.DataTable {
 
             private global::System.Data.DataColumn columnName;

@@ -2,6 +2,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
+using System.Xml.Serialization;
 using SGDK2;
 using Xunit;
 
@@ -109,4 +110,21 @@ public class ProjectDatasetTests {
         AssertSameRows(ds, loaded);
     }
 
+    [Fact]
+    public void XmlSerializerCopyHasSameRowsAndItsOwnTypedTables() {
+        var ds = Sample();
+        var serializer = new XmlSerializer(typeof(ProjectDataset));
+        var xml = new StringWriter();
+        serializer.Serialize(xml, ds);
+        var copy = (ProjectDataset)serializer.Deserialize(new StringReader(xml.ToString()));
+        AssertSameRows(ds, copy);
+        Assert.Equal(28, copy.Relations.Count);
+        Assert.Same(copy.Tables["Frame"], copy.Frame);
+        Assert.Same(copy.Frame, copy.Frame.NameColumn.Table);
+        Assert.Same(copy.Tables["Tile"].Columns["TileValue"], copy.Tile.TileValueColumn);
+        Assert.Throws<InvalidConstraintException>(() => copy.Frame.Rows.Add("Nobody", "Sheet"));
+        copy.Frameset.Rows[0].Delete();
+        Assert.Empty(copy.Frame.Rows);
+        Assert.Empty(copy.Layer.Rows);
+    }
 }
