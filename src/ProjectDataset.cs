@@ -90,14 +90,11 @@ namespace SGDK2 {
             this.tableCategoryFrame = new CategoryFrameDataTable();
             base.Tables.Add(this.tableCategoryFrame);
             global::System.Data.ForeignKeyConstraint fkc;
-            // This array is used only for the first constraint; the later ones build their column
-            // arrays inline.
-            global::System.Data.DataColumn[] fkcDataColumns = new global::System.Data.DataColumn[1];
-            fkcDataColumns[0] = this.tableFrameset.NameColumn;
             // The parent key is Frameset.Name and the child column is Frame.Name. A frame's Name
             // holds the name of its frameset, not a name of its own, so renaming a frameset
             // rewrites that column in all its frames.
-            fkc = new global::System.Data.ForeignKeyConstraint("FramesetFrame", fkcDataColumns, new global::System.Data.DataColumn[] {
+            fkc = new global::System.Data.ForeignKeyConstraint("FramesetFrame", new global::System.Data.DataColumn[] {
+                        this.tableFrameset.NameColumn}, new global::System.Data.DataColumn[] {
                         this.tableFrame.NameColumn});
             this.tableFrame.Constraints.Add(fkc);
             // AcceptRejectRule.None means that AcceptChanges or RejectChanges on a parent row is
