@@ -1,3 +1,4 @@
+#pragma warning disable 1591
 namespace SGDK2 {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
